@@ -1,0 +1,5 @@
+<?php
+// Stand-in for the remote Altas.php: adds the posted contact.
+require 'conexion.php';
+ejecutar('insert into datos(nombre, apellido, telefono) values(?, ?, ?)',
+    [$_POST['nombre'], $_POST['apellido'], $_POST['telefono']]);
