@@ -162,6 +162,18 @@ namespace EjemploMysql {
             }
         }
 
+        // Posts formulario to URI; a network or HTTP error is shown, the client disposed and null
+        // returned.
+        byte[] enviarRemoto(WebClient webClient, String URI, System.Collections.Specialized.NameValueCollection formulario) {
+            try {
+                return webClient.UploadValues(URI, "POST", formulario);
+            } catch (WebException e) {
+                webClient.Dispose();
+                MessageBox.Show(e.Message);
+                return null;
+            }
+        }
+
         public void grabarRemoto() {
             String URI = "http://localhost/EjemploMysql/Altas.php";
             WebClient webClient = new WebClient();
@@ -169,13 +181,20 @@ namespace EjemploMysql {
             formulario["nombre"] = txtNombreAltas.Text;
             formulario["apellido"] = txtApellidoAltas.Text;
             formulario["telefono"] = txtTelefonoAltas.Text;
-            byte[] respuesta = webClient.UploadValues(URI, "POST", formulario);
+            byte[] respuesta = enviarRemoto(webClient, URI, formulario);
+            if (respuesta == null) {
+                return;
+            }
             string resultado = System.Text.Encoding.UTF8.GetString(respuesta);
             webClient.Dispose();
-            // The success message is shown whatever the script returned; the response is decoded
-            // but not checked.
-            MessageBox.Show("Informacion Enviada con Exito");
-            cancelarAltas();
+            // The script answers nothing when the contact is stored; any text it returns is its
+            // error, shown with the fields kept.
+            if (resultado.Equals("")) {
+                MessageBox.Show("Informacion Enviada con Exito");
+                cancelarAltas();
+            } else {
+                MessageBox.Show(resultado);
+            }
         }
 
         //Bajas
@@ -209,7 +228,10 @@ namespace EjemploMysql {
             WebClient webClient = new WebClient();
             System.Collections.Specialized.NameValueCollection formulario = new System.Collections.Specialized.NameValueCollection();
             formulario["telefono"] = txtTelefonoBajas.Text;
-            byte[] respuesta = webClient.UploadValues(URI, "POST", formulario);
+            byte[] respuesta = enviarRemoto(webClient, URI, formulario);
+            if (respuesta == null) {
+                return;
+            }
             string resultado = System.Text.Encoding.UTF8.GetString(respuesta);
             webClient.Dispose();
             // The web script is taken to answer exactly "[]" when nothing matches; any other text
@@ -263,7 +285,10 @@ namespace EjemploMysql {
             WebClient webClient = new WebClient();
             System.Collections.Specialized.NameValueCollection formulario = new System.Collections.Specialized.NameValueCollection();
             formulario["telefono"] = txtTelefonoCambios.Text;
-            byte[] respuesta = webClient.UploadValues(URI, "POST", formulario);
+            byte[] respuesta = enviarRemoto(webClient, URI, formulario);
+            if (respuesta == null) {
+                return;
+            }
             string resultado = System.Text.Encoding.UTF8.GetString(respuesta);
             webClient.Dispose();
             if (!resultado.Equals("[]")) {
@@ -298,8 +323,12 @@ namespace EjemploMysql {
             WebClient webClient = new WebClient();
             System.Collections.Specialized.NameValueCollection formulario = new System.Collections.Specialized.NameValueCollection();
             formulario["telefono"] = txtTelefonoConsultas.Text;
-            byte[] respuesta = webClient.UploadValues(URI, "POST", formulario);
+            byte[] respuesta = enviarRemoto(webClient, URI, formulario);
+            if (respuesta == null) {
+                return;
+            }
             string resultado = System.Text.Encoding.UTF8.GetString(respuesta);
+            webClient.Dispose();
             DataTable tabla = new DataTable();
             tabla.Columns.Add("Nombre");
             tabla.Columns.Add("Apellido");
@@ -307,7 +336,6 @@ namespace EjemploMysql {
             // On an empty result the table keeps its three columns but no rows, so the grid is
             // cleared rather than left with the previous results.
             if (!resultado.Equals("[]")) {
-                webClient.Dispose();
                 listaDatos datos = JsonConvert.DeserializeObject<listaDatos>(resultado);
                 for (int i = 0; i < datos.datos.Count; i++) {
                     Dato buscado = datos.datos[i];                    
@@ -348,7 +376,7 @@ namespace EjemploMysql {
 
         /// <summary>
         /// Sends the phone and name only, not the surname, and clears the form whatever the
-        /// response.
+        /// script answers; only a network or HTTP error keeps it.
         /// </summary>
         public void eliminarRemotoBajas() {
             String URI = "http://localhost/EjemploMysql/Eliminar.php";
@@ -356,7 +384,10 @@ namespace EjemploMysql {
             System.Collections.Specialized.NameValueCollection formulario = new System.Collections.Specialized.NameValueCollection();
             formulario["telefonoEliminar"] = txtTelefonoBajas.Text;
             formulario["nombreEliminar"] = txtNombreBajas.Text;
-            byte[] respuesta = webClient.UploadValues(URI, "POST", formulario);
+            byte[] respuesta = enviarRemoto(webClient, URI, formulario);
+            if (respuesta == null) {
+                return;
+            }
             webClient.Dispose();
             cancelarBajas();
         }
@@ -401,7 +432,10 @@ namespace EjemploMysql {
             // from the text boxes, which the user may have edited.
             formulario["telefonoModificar"] = Parametros.telefono;
             formulario["nombreModificar"] = Parametros.nombre;
-            byte[] respuesta = webClient.UploadValues(URI, "POST", formulario);
+            byte[] respuesta = enviarRemoto(webClient, URI, formulario);
+            if (respuesta == null) {
+                return;
+            }
             webClient.Dispose();
             cancelarCambios();
         }

@@ -19,6 +19,9 @@ public partial class Trabajos {
         principal p = EntrarRemoto();
         Escribir(p, "txtNombreAltas", "Ana");
         Escribir(p, "txtApellidoAltas", "Lopez");
+        Escribir(p, "txtTelefonoAltas", "999001100000000000000"); // too long: the script fails
+        Assert.Contains("(500)", Assert.Single(Clic(p, "btnGrabar")));
+        Assert.Equal("Ana", Campo<TextBox>(p, "txtNombreAltas").Text);
         Escribir(p, "txtTelefonoAltas", "9990011");
         Assert.Equal(new[] { "Informacion Enviada con Exito" }, Clic(p, "btnGrabar"));
         Assert.Equal(1, Contar("select count(*) from datos where nombre='Ana' and apellido='Lopez' and telefono='9990011';"));
